@@ -18,18 +18,24 @@ namespace UnityEditor.AdaptivePerformance.Quavilor.Android.Editor
         }
 
         private AdaptivePerformanceStates states;
+        private GoogleSimulatorPlugin plugin;
         public override string title => "Adaptive Performance";
+
+        public override void OnCreate()
+        {
+            EditorBuildSettings.TryGetConfigObject(GoogleSimulatorPlugin.SettingsKey, out plugin);
+        }
 
         public override VisualElement OnCreateUI() 
         {
-            return null;
+            var foldout = new Foldout { text = "Android System", value = states.androidSystemFoldout };
+            foldout.RegisterValueChangedCallback(evt => states.androidSystemFoldout = evt.newValue);
+            return foldout;
         }
 
         public void OnBeforeSerialize() 
         {
-            // Nothing is compared until stateHash holds a nonzero value, so a zero hash means the
-            // stored state is left untouched even when the foldout changes.
-            if (plugin == null || plugin.stateHash == 0) return;
+            if (plugin == null) return;
 
             var stateHash = states.GetHashCode();
             if (plugin.stateHash != stateHash)

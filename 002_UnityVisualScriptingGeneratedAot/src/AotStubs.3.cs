@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// emits native code for both, which reflection-driven graphs cannot generate at run time.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub for SortingGroup. The operator it reaches is the one declared on

@@ -6,12 +6,12 @@ using Object = UnityEngine.Object;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// Preserve keeps this class and its members through managed code stripping even though nothing
-	/// in the shown code calls them. Each method exists only to be compiled, so ahead-of-time
-	/// builds contain native code for the operators and invoker types it references.
+	/// Preserve, on the class's declaration in AotStubs.3.cs and on each member here, keeps them
+	/// through managed code stripping even though nothing in the shown code calls them. Each method
+	/// exists only to be compiled, so ahead-of-time builds contain native code for the operators and
+	/// invoker types it references.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub has the same shape: a direct operator use, then an invoker with matching
