@@ -53,8 +53,7 @@ Console.WriteLine();
 Console.WriteLine("== Device Simulator: the plug-in records its UI state in its asset");
 var asset = ScriptableObject.CreateInstance<GoogleSimulatorPlugin>();
 EditorBuildSettings.AddConfigObject(GoogleSimulatorPlugin.SettingsKey, asset, true);
-var plugin = (DeviceSimulatorPlugin)Activator.CreateInstance(typeof(AdaptivePerformanceGoogleUIExtension));
-plugin.OnCreate();
+var plugin = CreatePlugin();
 var foldout = (Foldout)plugin.OnCreateUI();
 Console.WriteLine($"plug-in \"{plugin.title}\": foldout \"{foldout.text}\" {(foldout.value ? "open" : "closed")}");
 Serialize("first serialization");
@@ -65,10 +64,16 @@ EditorUtility.ClearDirty(asset);
 Serialize("no change");
 
 EditorBuildSettings.RemoveConfigObject(GoogleSimulatorPlugin.SettingsKey);
-var unregistered = (DeviceSimulatorPlugin)Activator.CreateInstance(typeof(AdaptivePerformanceGoogleUIExtension));
-unregistered.OnCreate();
-((ISerializationCallbackReceiver)unregistered).OnBeforeSerialize();
+((ISerializationCallbackReceiver)CreatePlugin()).OnBeforeSerialize();
 Console.WriteLine("no asset registered: serialization passed quietly and changed nothing");
+
+// As the Device Simulator does: it creates the plug-in, then calls OnCreate.
+static DeviceSimulatorPlugin CreatePlugin()
+{
+    var created = (DeviceSimulatorPlugin)Activator.CreateInstance(typeof(AdaptivePerformanceGoogleUIExtension));
+    created.OnCreate();
+    return created;
+}
 
 void Serialize(string what)
 {
