@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEditor;
 using UnityEditor.AdaptivePerformance.Quavilor.Android.Editor;
 using UnityEditor.DeviceSimulation;
@@ -34,6 +35,30 @@ public class SimulatorPluginTests
         EditorUtility.ClearDirty(asset);
         Serialize(plugin);
         Assert.Equal(openHash, asset.stateHash);
+        Assert.False(EditorUtility.IsDirty(asset));
+    }
+
+    [Fact]
+    public void TheFoldoutStateSurvivesADomainReload()
+    {
+        var asset = ScriptableObject.CreateInstance<GoogleSimulatorPlugin>();
+        EditorBuildSettings.AddConfigObject(GoogleSimulatorPlugin.SettingsKey, asset, true);
+        var plugin = Create();
+        ((Foldout)plugin.OnCreateUI()).value = true;
+        Serialize(plugin);
+        EditorUtility.ClearDirty(asset);
+
+        // A domain reload: the editor keeps the fields that it serializes (public or [SerializeField])
+        // and hands them to a new plug-in.
+        var reloaded = (DeviceSimulatorPlugin)Activator.CreateInstance(typeof(AdaptivePerformanceGoogleUIExtension));
+        foreach (var field in typeof(AdaptivePerformanceGoogleUIExtension).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            if (field.IsPublic || field.IsDefined(typeof(SerializeField)))
+                field.SetValue(reloaded, field.GetValue(plugin));
+        ((ISerializationCallbackReceiver)reloaded).OnAfterDeserialize();
+        reloaded.OnCreate();
+
+        Assert.True(((Foldout)reloaded.OnCreateUI()).value);
+        Serialize(reloaded);
         Assert.False(EditorUtility.IsDirty(asset));
     }
 

@@ -17,7 +17,7 @@ namespace UnityEditor.AdaptivePerformance.Quavilor.Android.Editor
             public bool androidSystemFoldout;
         }
 
-        private AdaptivePerformanceStates states;
+        [SerializeField] private AdaptivePerformanceStates states;
         private GoogleSimulatorPlugin plugin;
         public override string title => "Adaptive Performance";
 
