@@ -6,10 +6,10 @@ using Object = UnityEngine.Object;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
-	/// Preserve, on the class's declaration in AotStubs.3.cs and on each member here, keeps them
-	/// through managed code stripping even though nothing in the shown code calls them. Each method
-	/// exists only to be compiled, so ahead-of-time builds contain native code for the operators and
-	/// invoker types it references.
+	/// Preserve, on the class's declaration in AotStubs.RenderingParticlesAndColliders.cs and on
+	/// each member here, keeps them through managed code stripping even though nothing in the shown
+	/// code calls them. Each method exists only to be compiled, so ahead-of-time builds contain
+	/// native code for the operators and invoker types it references.
 	/// </summary>
 	public partial class AotStubs
 	{

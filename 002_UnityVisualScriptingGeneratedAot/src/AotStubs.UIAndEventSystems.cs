@@ -8,9 +8,9 @@ namespace Unity.VisualScripting.Generated.Aot
     /// <summary>
     /// Holds one stub per component and operator that a scripted graph may call. The method bodies
     /// are identical apart from the operator used, so only the method name ties a stub to its
-    /// component. Preserve, on the class's declaration in AotStubs.3.cs, keeps the class through
-    /// managed code stripping. Without it, the stubs, and the operator and invoker code they
-    /// reference, could be removed from a build.
+    /// component. Preserve, on the class's declaration in AotStubs.RenderingParticlesAndColliders.cs,
+    /// keeps the class through managed code stripping. Without it, the stubs, and the operator and
+    /// invoker code they reference, could be removed from a build.
     /// </summary>
     public partial class AotStubs
     {

@@ -7,9 +7,10 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine.UI;
 
     /// <summary>
-    /// Preserve on each method, and on the class's declaration in AotStubs.3.cs, keeps managed code
-    /// stripping from removing these stubs even when nothing calls them. Without it, the operator
-    /// and invoker references inside them would be stripped along with them.
+    /// Preserve on each method, and on the class's declaration in
+    /// AotStubs.RenderingParticlesAndColliders.cs, keeps managed code stripping from removing these
+    /// stubs even when nothing calls them. Without it, the operator and invoker references inside
+    /// them would be stripped along with them.
     /// </summary>
     public partial class AotStubs
     {
