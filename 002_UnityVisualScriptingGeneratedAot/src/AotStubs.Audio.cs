@@ -24,20 +24,20 @@ namespace Unity.VisualScripting.Generated.Aot
             // The local is declared as UnityEngine.Object, so the cast below binds to the operator
             // declared on that base type. ParentConstraint in the method name only labels the
             // entry; the body reaches the base operator.
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             // The discard is needed because a bare cast is not a valid C# statement on its own. If
             // this line ever runs, a null Object converts to false.
-            _ = (bool)objectl;
+            _ = (bool)object1;
             // An ahead-of-time build cannot create new generic instantiations at run time. Naming
             // this one with concrete type arguments makes the compiler emit code for exactly
             // Object in, bool out.
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The target is null because the operator is static. This call references the
             // one-argument Invoke form.
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
+            invoker.Invoke(null, object1);
             // A call with a different argument count binds to a different Invoke overload, so that
             // entry point is referenced and kept as well.
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -47,19 +47,19 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
             // Both operands are typed UnityEngine.Object, so this binds to its == operator rather
             // than plain reference equality on object. With both operands null it yields true.
-            _ = objectl == object2;
+            _ = object1 == object2;
             // Three type arguments make a separate generic instantiation, which has to be compiled
             // ahead of time on its own.
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The target is null for the static operator. Both operands are passed as arguments,
             // matching the two-parameter operator signature.
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
+            invoker.Invoke(null, object1, object2);
             // Keeps the no-argument Invoke overload of this instantiation referenced too.
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -69,13 +69,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
             // Binds to UnityEngine.Object's != operator; for two nulls it yields false.
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -85,13 +85,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundle_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             // Casting a null reference here calls the user-defined operator, not a runtime type
             // check, so no exception comes from the cast itself.
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -101,12 +101,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundle_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -116,12 +116,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundle_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -131,11 +131,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundleManifest_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -145,12 +145,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundleManifest_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -160,12 +160,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AssetBundleManifest_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -175,11 +175,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioSource_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -189,12 +189,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioSource_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -204,12 +204,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioSource_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -219,11 +219,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioLowPassFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -232,12 +232,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioLowPassFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -246,12 +246,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioLowPassFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -260,11 +260,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioHighPassFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -273,12 +273,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioHighPassFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -287,12 +287,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioHighPassFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -302,11 +302,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -315,12 +315,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -329,12 +329,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -344,11 +344,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioClip_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -357,12 +357,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioClip_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -371,12 +371,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioClip_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -386,11 +386,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioBehaviour_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -399,12 +399,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioBehaviour_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -413,12 +413,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioBehaviour_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -428,11 +428,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioListener_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -441,12 +441,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioListener_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -455,12 +455,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioListener_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -469,11 +469,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbZone_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -482,12 +482,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbZone_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -496,12 +496,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioReverbZone_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -510,11 +510,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioDistortionFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -523,12 +523,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioDistortionFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -537,12 +537,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioDistortionFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -551,11 +551,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioEchoFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -564,12 +564,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioEchoFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -578,12 +578,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioEchoFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -592,11 +592,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioChorusFilter_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -605,12 +605,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioChorusFilter_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -619,12 +619,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioChorusFilter_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -634,11 +634,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WebCamTexture_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -647,12 +647,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WebCamTexture_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -661,12 +661,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_WebCamTexture_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -677,11 +677,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioResource_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -690,12 +690,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioResource_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -704,12 +704,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioResource_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -718,11 +718,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixer_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -731,12 +731,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixer_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -745,12 +745,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixer_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -759,11 +759,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerGroup_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -772,12 +772,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerGroup_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -786,12 +786,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerGroup_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -800,11 +800,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerSnapshot_op_Implicit()
         {
-            UnityEngine.Object objectl = null;
-            _ = (bool)objectl;
-            var stub_static_object_bool_21FFF2F8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            stub_static_object_bool_21FFF2F8.Invoke(null, objectl);
-            stub_static_object_bool_21FFF2F8.Invoke(null);
+            UnityEngine.Object object1 = null;
+            _ = (bool)object1;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -813,12 +813,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerSnapshot_op_Equality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl == object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 == object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -827,12 +827,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Audio_AudioMixerSnapshot_op_Inequality()
         {
-            UnityEngine.Object objectl = null;
+            UnityEngine.Object object1 = null;
             UnityEngine.Object object2 = null;
-            _ = objectl != object2;
-            var stub_static_object_object_bool_E48CE19D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            stub_static_object_object_bool_E48CE19D.Invoke(null, objectl, object2);
-            stub_static_object_object_bool_E48CE19D.Invoke(null);
+            _ = object1 != object2;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, object1, object2);
+            invoker.Invoke(null);
         }
     }
 }

@@ -33,14 +33,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // Spelling out the closed generic type with UnityEngine.Object, UnityEngine.Object and
             // Boolean makes the AOT compiler generate that instantiation. A null MethodInfo is
             // passed because only the type has to exist at build time, not a working invoker.
-            var test00 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             // The two-argument call makes the typed Invoke form get compiled for these exact type
             // arguments.
-            test00.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // The target-only call form of Invoke is referenced separately so its code is
             // generated too. Each call form a graph may go through needs its own reference in
             // these stubs.
-            test00.Invoke(null);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -56,9 +56,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // alone would not keep it. Like ==, it treats a destroyed object as null, so a
             // destroyed object compared with null gives false.
             _ = arg0 != arg1;
-            var test01 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test01.Invoke(null, arg0, arg1);
-            test01.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -76,11 +76,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // The one-argument invoker, taking UnityEngine.Object and returning Boolean, is a
             // different closed type from the two-argument one. It needs its own instantiation for
             // truth tests to work through reflection.
-            var test02 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             // Same pattern as in the comparison stubs: both the typed call and the target-only
             // call are referenced so both Invoke forms are compiled for this instantiation.
-            test02.Invoke(null, arg0);
-            test02.Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -93,9 +93,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test03 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test03.Invoke(null, arg0, arg1);
-            test03.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -104,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test04 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test04.Invoke(null, arg0, arg1);
-            test04.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -120,9 +120,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test05 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test05.Invoke(null, arg0);
-            test05.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test06 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test06.Invoke(null, arg0, arg1);
-            test06.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test07 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test07.Invoke(null, arg0, arg1);
-            test07.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test08 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test08.Invoke(null, arg0);
-            test08.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -167,9 +167,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test09 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test09.Invoke(null, arg0, arg1);
-            test09.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test10.Invoke(null, arg0, arg1);
-            test10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -192,9 +192,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test11 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test11.Invoke(null, arg0);
-            test11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -203,9 +203,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test12.Invoke(null, arg0, arg1);
-            test12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -214,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test13.Invoke(null, arg0, arg1);
-            test13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test14 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test14.Invoke(null, arg0);
-            test14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test15.Invoke(null, arg0, arg1);
-            test15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test16.Invoke(null, arg0, arg1);
-            test16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -264,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test17 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test17.Invoke(null, arg0);
-            test17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -275,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test18.Invoke(null, arg0, arg1);
-            test18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test19.Invoke(null, arg0, arg1);
-            test19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test20 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test20.Invoke(null, arg0);
-            test20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test21.Invoke(null, arg0, arg1);
-            test21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test22.Invoke(null, arg0, arg1);
-            test22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test23 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test23.Invoke(null, arg0);
-            test23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test24.Invoke(null, arg0, arg1);
-            test24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test25.Invoke(null, arg0, arg1);
-            test25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test26 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test26.Invoke(null, arg0);
-            test26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -382,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test27.Invoke(null, arg0, arg1);
-            test27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test28.Invoke(null, arg0, arg1);
-            test28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test29 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test29.Invoke(null, arg0);
-            test29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test30.Invoke(null, arg0, arg1);
-            test30.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test31.Invoke(null, arg0, arg1);
-            test31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test32 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test32.Invoke(null, arg0);
-            test32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test33.Invoke(null, arg0, arg1);
-            test33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test34.Invoke(null, arg0, arg1);
-            test34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test35 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test35.Invoke(null, arg0);
-            test35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test36.Invoke(null, arg0, arg1);
-            test36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test37.Invoke(null, arg0, arg1);
-            test37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test38 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test38.Invoke(null, arg0);
-            test38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test39.Invoke(null, arg0, arg1);
-            test39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test40.Invoke(null, arg0, arg1);
-            test40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -542,9 +542,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test41 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test41.Invoke(null, arg0);
-            test41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test42.Invoke(null, arg0, arg1);
-            test42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test43.Invoke(null, arg0, arg1);
-            test43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -574,9 +574,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test44 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test44.Invoke(null, arg0);
-            test44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test45.Invoke(null, arg0, arg1);
-            test45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test46.Invoke(null, arg0, arg1);
-            test46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test47 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test47.Invoke(null, arg0);
-            test47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test48.Invoke(null, arg0, arg1);
-            test48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -628,9 +628,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test49.Invoke(null, arg0, arg1);
-            test49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test50 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test50.Invoke(null, arg0);
-            test50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test51.Invoke(null, arg0, arg1);
-            test51.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test52.Invoke(null, arg0, arg1);
-            test52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -675,9 +675,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test53 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test53.Invoke(null, arg0);
-            test53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -686,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 == arg1;
-            var test54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test54.Invoke(null, arg0, arg1);
-            test54.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         [UnityEngine.Scripting.Preserve]
@@ -697,9 +697,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             _ = arg0 != arg1;
-            var test55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test55.Invoke(null, arg0, arg1);
-            test55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             _ = (System.Boolean)arg0;
-            var test56 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            test56.Invoke(null, arg0);
-            test56.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
