@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -205,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg0 = (UnityEngine.Object)null;
 			var withExplicitConversion = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/);
+			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
 		}
 
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var arg1 = (UnityEngine.Object)null;
 			var withBinaryOperator = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, arg0 /**/, arg1 /**/);
+			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
 		}
 	}

@@ -27,7 +27,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // two nulls gives false without touching a native object.
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             // The discard makes the comparison a legal statement, since a bare "t0 != t1;" does
             // not compile in C#. Using the operator directly keeps its method from being stripped.
             _ = t0 != t1;
@@ -52,7 +51,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             // The cast is written out so the conversion operator is referenced. On a null operand
             // it returns false rather than throwing.
             _ = (bool)t0;
@@ -74,7 +72,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             // The operands must be typed UnityEngine.Object for this to bind to Unity's operator.
             // Typed as object, it would compile to a reference comparison and the operator would
             // go unreferenced.
@@ -92,7 +89,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -107,7 +103,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -119,7 +114,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -131,7 +125,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -142,7 +135,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -154,7 +146,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -166,7 +157,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -177,7 +167,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -189,7 +178,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -201,7 +189,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -212,7 +199,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -224,7 +210,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -236,7 +221,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -247,7 +231,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -259,7 +242,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -271,7 +253,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -286,7 +267,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -298,7 +278,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -310,7 +289,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -325,7 +303,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -337,7 +314,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -349,7 +325,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -360,7 +335,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -372,7 +346,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -384,7 +357,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -395,7 +367,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -407,7 +378,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -419,7 +389,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -434,7 +403,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -446,7 +414,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -458,7 +425,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -473,7 +439,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -485,7 +450,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -497,7 +461,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -513,7 +476,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -525,7 +487,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -537,7 +498,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -548,7 +508,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -560,7 +519,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -572,7 +530,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -583,7 +540,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -595,7 +551,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -607,7 +562,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -622,7 +576,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -634,7 +587,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -646,7 +598,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -661,7 +612,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -673,7 +623,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -685,7 +634,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -696,7 +644,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -708,7 +655,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -720,7 +666,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 != t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
@@ -735,7 +680,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            ;
             _ = (bool)t0;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0);
@@ -747,7 +691,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            ;
             _ = t0 == t1;
             var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             fn0.Invoke(default,t0,t1);
