@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Building the generic invoker with these exact type arguments makes the ahead-of-time
 			// compiler create code for this instantiation. A null MethodInfo is enough because the
 			// method is never meant to run.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			// Both Invoke overloads, with and without arguments, are referenced so each one gets
 			// compiled for this instantiation.
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// A one-argument invoker is used because the truth-test operator takes a single
 			// object.
-			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0);
 			c.Invoke(null);
 		}
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 == v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 != v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v0 = default;
 			var v1 = (bool) v0;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0);
 			c.Invoke(null);
 		}
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 == v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 != v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v0 = default;
 			var v1 = (bool) v0;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0);
 			c.Invoke(null);
 		}
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 == v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object v1 = default;
 			var v2 = v0 != v1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> c = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			c.Invoke(null, v0, v1);
 			c.Invoke(null);
 		}

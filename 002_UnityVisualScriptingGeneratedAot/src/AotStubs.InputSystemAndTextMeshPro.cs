@@ -44,9 +44,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			// UnityEngine.Object overloads == so that a destroyed object compares equal to null.
-			// With both arguments null, as here, the result is true. The cast to bool only makes
-			// the operator's return type explicit.
-			var result0 = (bool)(arg0 == arg1);
+			// With both arguments null, as here, the result is true.
+			var result0 = arg0 == arg1;
 			// The three type arguments follow the binary operator's signature: left operand, right
 			// operand, then the bool result. Equality and inequality share this exact
 			// instantiation. Changing one of them without the other would leave the shared
@@ -63,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			// The overloaded != is the negation of the overloaded ==. With both arguments null,
 			// this evaluates to false.
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The binary operator uses the same pattern as the unary one: the call with both
 			// operands and the call with the target only are each kept so that their generated
@@ -93,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -104,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -130,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -141,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -164,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -175,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -200,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -211,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -245,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -270,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -281,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -304,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -315,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -338,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -349,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -375,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -386,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -411,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -447,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -458,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -483,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -494,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -519,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -530,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -555,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -566,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -591,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -602,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -627,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -638,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -663,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -674,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var result0 = (bool)(arg0 != arg1);
+			var result0 = arg0 != arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -701,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			// As in the other equality stubs, both operands are null here, so this evaluates to
 			// true and touches no instance.
-			var result0 = (bool)(arg0 == arg1);
+			var result0 = arg0 == arg1;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
