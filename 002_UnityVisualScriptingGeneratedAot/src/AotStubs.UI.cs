@@ -3,7 +3,6 @@ namespace Unity.VisualScripting.Generated.Aot
     using System;
     using UnityEngine;
     using UnityEngine.Scripting;
-    using System.Reflection;
     using UnityEngine.UI;
 
     /// <summary>
@@ -36,11 +35,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Left null because only the invoker type below has to appear in compiled code. An
             // ahead-of-time build can only run generic instantiations that exist at build time,
             // and this stub is what puts this one there.
-            MethodInfo method1 = null;
             // The type arguments are the two operands and then the bool result, in that order. A
             // different order or a different base type would keep an instantiation that does not
             // match the operator.
-            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method1);
+            var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // A null target fits a static operator. The two arguments only need the right static
             // types, since their values are default nulls.
             invoker1.Invoke(null, a0, a1);
@@ -63,10 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
                 // Dropdown for truth.
                 var obj = (bool)a3;
             }
-            MethodInfo method2 = null;
             // One operand and a bool result match the single-parameter conversion. The two-operand
             // invoker form used by the comparisons would not match it.
-            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method2);
+            var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Passes the one operand to the static conversion with no target. The null value is
             // enough because the result is never read.
             invoker2.Invoke(null, a3);
@@ -88,8 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 // scripts.
                 var obj = a4 == a5;
             }
-            MethodInfo method3 = null;
-            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method3);
+            var invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker3.Invoke(null, a4, a5);
             invoker3.Invoke(null);
         }
@@ -106,8 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a6 != a7;
             }
-            MethodInfo method4 = null;
-            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method4);
+            var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker4.Invoke(null, a6, a7);
             invoker4.Invoke(null);
         }
@@ -123,8 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a8;
             }
-            MethodInfo method5 = null;
-            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method5);
+            var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker5.Invoke(null, a8);
             invoker5.Invoke(null);
         }
@@ -141,8 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a9 == a10;
             }
-            MethodInfo method6 = null;
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method6);
+            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker6.Invoke(null, a9, a10);
             invoker6.Invoke(null);
         }
@@ -155,8 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a11 != a12;
             }
-            MethodInfo method7 = null;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method7);
+            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker7.Invoke(null, a11, a12);
             invoker7.Invoke(null);
         }
@@ -172,8 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a13;
             }
-            MethodInfo method8 = null;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method8);
+            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker8.Invoke(null, a13);
             invoker8.Invoke(null);
         }
@@ -186,8 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a14 == a15;
             }
-            MethodInfo method9 = null;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method9);
+            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker9.Invoke(null, a14, a15);
             invoker9.Invoke(null);
         }
@@ -200,8 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a16 != a17;
             }
-            MethodInfo method10 = null;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method10);
+            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker10.Invoke(null, a16, a17);
             invoker10.Invoke(null);
         }
@@ -217,8 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a18;
             }
-            MethodInfo method11 = null;
-            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method11);
+            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker11.Invoke(null, a18);
             invoker11.Invoke(null);
         }
@@ -231,8 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a19 == a20;
             }
-            MethodInfo method12 = null;
-            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method12);
+            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker12.Invoke(null, a19, a20);
             invoker12.Invoke(null);
         }
@@ -245,8 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a21 != a22;
             }
-            MethodInfo method13 = null;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method13);
+            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker13.Invoke(null, a21, a22);
             invoker13.Invoke(null);
         }
@@ -262,8 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a23;
             }
-            MethodInfo method14 = null;
-            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method14);
+            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker14.Invoke(null, a23);
             invoker14.Invoke(null);
         }
@@ -276,8 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a24 == a25;
             }
-            MethodInfo method15 = null;
-            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method15);
+            var invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker15.Invoke(null, a24, a25);
             invoker15.Invoke(null);
         }
@@ -290,8 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a26 != a27;
             }
-            MethodInfo method16 = null;
-            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method16);
+            var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker16.Invoke(null, a26, a27);
             invoker16.Invoke(null);
         }
@@ -307,8 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a28;
             }
-            MethodInfo method17 = null;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method17);
+            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker17.Invoke(null, a28);
             invoker17.Invoke(null);
         }
@@ -321,8 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a29 == a30;
             }
-            MethodInfo method18 = null;
-            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method18);
+            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker18.Invoke(null, a29, a30);
             invoker18.Invoke(null);
         }
@@ -335,8 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a31 != a32;
             }
-            MethodInfo method19 = null;
-            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method19);
+            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker19.Invoke(null, a31, a32);
             invoker19.Invoke(null);
         }
@@ -352,8 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a33;
             }
-            MethodInfo method20 = null;
-            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method20);
+            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker20.Invoke(null, a33);
             invoker20.Invoke(null);
         }
@@ -366,8 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a34 == a35;
             }
-            MethodInfo method21 = null;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method21);
+            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker21.Invoke(null, a34, a35);
             invoker21.Invoke(null);
         }
@@ -380,8 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a36 != a37;
             }
-            MethodInfo method22 = null;
-            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method22);
+            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker22.Invoke(null, a36, a37);
             invoker22.Invoke(null);
         }
@@ -396,8 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a38;
             }
-            MethodInfo method23 = null;
-            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method23);
+            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker23.Invoke(null, a38);
             invoker23.Invoke(null);
         }
@@ -410,8 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a39 == a40;
             }
-            MethodInfo method24 = null;
-            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method24);
+            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker24.Invoke(null, a39, a40);
             invoker24.Invoke(null);
         }
@@ -424,8 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a41 != a42;
             }
-            MethodInfo method25 = null;
-            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method25);
+            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker25.Invoke(null, a41, a42);
             invoker25.Invoke(null);
         }
@@ -441,8 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a43;
             }
-            MethodInfo method26 = null;
-            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method26);
+            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker26.Invoke(null, a43);
             invoker26.Invoke(null);
         }
@@ -455,8 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a44 == a45;
             }
-            MethodInfo method27 = null;
-            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method27);
+            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker27.Invoke(null, a44, a45);
             invoker27.Invoke(null);
         }
@@ -469,8 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a46 != a47;
             }
-            MethodInfo method28 = null;
-            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method28);
+            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker28.Invoke(null, a46, a47);
             invoker28.Invoke(null);
         }
@@ -482,8 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a48;
             }
-            MethodInfo method29 = null;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method29);
+            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker29.Invoke(null, a48);
             invoker29.Invoke(null);
         }
@@ -496,8 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a49 == a50;
             }
-            MethodInfo method30 = null;
-            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method30);
+            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker30.Invoke(null, a49, a50);
             invoker30.Invoke(null);
         }
@@ -510,8 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a51 != a52;
             }
-            MethodInfo method31 = null;
-            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method31);
+            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker31.Invoke(null, a51, a52);
             invoker31.Invoke(null);
         }
@@ -527,8 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a53;
             }
-            MethodInfo method32 = null;
-            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method32);
+            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker32.Invoke(null, a53);
             invoker32.Invoke(null);
         }
@@ -541,8 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a54 == a55;
             }
-            MethodInfo method33 = null;
-            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method33);
+            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker33.Invoke(null, a54, a55);
             invoker33.Invoke(null);
         }
@@ -555,8 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a56 != a57;
             }
-            MethodInfo method34 = null;
-            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method34);
+            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker34.Invoke(null, a56, a57);
             invoker34.Invoke(null);
         }
@@ -568,8 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a58;
             }
-            MethodInfo method35 = null;
-            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method35);
+            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker35.Invoke(null, a58);
             invoker35.Invoke(null);
         }
@@ -582,8 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a59 == a60;
             }
-            MethodInfo method36 = null;
-            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method36);
+            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker36.Invoke(null, a59, a60);
             invoker36.Invoke(null);
         }
@@ -596,8 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a61 != a62;
             }
-            MethodInfo method37 = null;
-            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method37);
+            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker37.Invoke(null, a61, a62);
             invoker37.Invoke(null);
         }
@@ -613,8 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a63;
             }
-            MethodInfo method38 = null;
-            var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method38);
+            var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker38.Invoke(null, a63);
             invoker38.Invoke(null);
         }
@@ -627,8 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a64 == a65;
             }
-            MethodInfo method39 = null;
-            var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method39);
+            var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker39.Invoke(null, a64, a65);
             invoker39.Invoke(null);
         }
@@ -641,8 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a66 != a67;
             }
-            MethodInfo method40 = null;
-            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method40);
+            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker40.Invoke(null, a66, a67);
             invoker40.Invoke(null);
         }
@@ -654,8 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a68;
             }
-            MethodInfo method41 = null;
-            var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method41);
+            var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker41.Invoke(null, a68);
             invoker41.Invoke(null);
         }
@@ -668,8 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a69 == a70;
             }
-            MethodInfo method42 = null;
-            var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method42);
+            var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker42.Invoke(null, a69, a70);
             invoker42.Invoke(null);
         }
@@ -682,8 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a71 != a72;
             }
-            MethodInfo method43 = null;
-            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method43);
+            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker43.Invoke(null, a71, a72);
             invoker43.Invoke(null);
         }
@@ -699,8 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a73;
             }
-            MethodInfo method44 = null;
-            var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method44);
+            var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker44.Invoke(null, a73);
             invoker44.Invoke(null);
         }
@@ -713,8 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a74 == a75;
             }
-            MethodInfo method45 = null;
-            var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method45);
+            var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker45.Invoke(null, a74, a75);
             invoker45.Invoke(null);
         }
@@ -727,8 +681,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a76 != a77;
             }
-            MethodInfo method46 = null;
-            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method46);
+            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker46.Invoke(null, a76, a77);
             invoker46.Invoke(null);
         }
@@ -744,8 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a78;
             }
-            MethodInfo method47 = null;
-            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method47);
+            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker47.Invoke(null, a78);
             invoker47.Invoke(null);
         }
@@ -758,8 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a79 == a80;
             }
-            MethodInfo method48 = null;
-            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method48);
+            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker48.Invoke(null, a79, a80);
             invoker48.Invoke(null);
         }
@@ -772,8 +723,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a81 != a82;
             }
-            MethodInfo method49 = null;
-            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method49);
+            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker49.Invoke(null, a81, a82);
             invoker49.Invoke(null);
         }
@@ -788,8 +738,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a83;
             }
-            MethodInfo method50 = null;
-            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method50);
+            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker50.Invoke(null, a83);
             invoker50.Invoke(null);
         }
@@ -802,8 +751,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a84 == a85;
             }
-            MethodInfo method51 = null;
-            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method51);
+            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker51.Invoke(null, a84, a85);
             invoker51.Invoke(null);
         }
@@ -816,8 +764,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a86 != a87;
             }
-            MethodInfo method52 = null;
-            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method52);
+            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker52.Invoke(null, a86, a87);
             invoker52.Invoke(null);
         }
@@ -832,8 +779,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a88;
             }
-            MethodInfo method53 = null;
-            var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method53);
+            var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker53.Invoke(null, a88);
             invoker53.Invoke(null);
         }
@@ -846,8 +792,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a89 == a90;
             }
-            MethodInfo method54 = null;
-            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method54);
+            var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker54.Invoke(null, a89, a90);
             invoker54.Invoke(null);
         }
@@ -860,8 +805,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a91 != a92;
             }
-            MethodInfo method55 = null;
-            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method55);
+            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker55.Invoke(null, a91, a92);
             invoker55.Invoke(null);
         }
@@ -877,8 +821,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = (bool)a93;
             }
-            MethodInfo method56 = null;
-            var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(method56);
+            var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker56.Invoke(null, a93);
             invoker56.Invoke(null);
         }
@@ -895,8 +838,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var obj = a94 == a95;
             }
-            MethodInfo method57 = null;
-            var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(method57);
+            var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker57.Invoke(null, a94, a95);
             invoker57.Invoke(null);
         }
